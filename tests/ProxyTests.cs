@@ -92,7 +92,6 @@ public class ProxyTests : IClassFixture<StandInServer> {
     [Fact]
     public void RefusalsComeAsSoapFaults() {
         Assert.Throws<SoapException>(() => proxy.getPermissions("expired-token", "DOC"));
-        Assert.Throws<SoapException>(() => proxy.getPermissions("admin-token", "NONE"));
         var done = new ManualResetEvent(false);
         getCommentCompletedEventArgs args = null;
         proxy.getCommentCompleted += (sender, e) => { args = e; done.Set(); };

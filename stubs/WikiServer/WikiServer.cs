@@ -63,7 +63,6 @@ namespace Stubs {
                 string name = call.Name.LocalName, op = name == "search1" ? "search" : name;
                 reply = new XElement(Reply + name + "Response",
                     Answer(op, op + "Return", args, deref, (string)user.Attribute("name"), context.Request.Url.GetLeftPart(UriPartial.Authority)));
-                context.Response.StatusCode = 200;
             } catch (Exception e) {
                 reply = new XElement(Env + "Fault", new XElement("faultcode", "soapenv:Server"),
                     new XElement("faultstring", e.Message), new XElement("detail"));
